@@ -29,11 +29,12 @@ namespace Common.Log
         private static void Write(string kind, string text)
         {
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log");
-            string line = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " [" + kind + "] " + text + Environment.NewLine;
+            DateTime now = DateTime.Now;
+            string line = now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " [" + kind + "] " + text + Environment.NewLine;
             lock (syncRoot)
             {
                 Directory.CreateDirectory(folder);
-                File.AppendAllText(Path.Combine(folder, DateTime.Now.ToString("yyyy-MM-dd") + ".log"), line);
+                File.AppendAllText(Path.Combine(folder, now.ToString("yyyy-MM-dd") + ".log"), line);
             }
         }
     }
