@@ -20,6 +20,8 @@ namespace Common.Params.Example
             }
             if (args.Length > 0)
             {
+                //无效的语言名称在此抛出, 不会保存
+                CultureInfo.GetCultureInfo(args[0]);
                 config.LastLangExtern = args[0];
                 ToolConfig.SaveConfigFile(ConstPathValue.APPLICATION_CONFIG_FILE, config);
             }

@@ -13,6 +13,7 @@ namespace Common.Params.Tests
             {
                 Assert.Equal(displays[key], ImageEngineConverter.ConvertLowGraySetKeyToDisplay(key));
                 Assert.Equal(key, ImageEngineConverter.ConvertLowGraySetDisplayToKey(displays[key]));
+                Assert.Equal(displays[key], ImageEngineConverter.FixLowGraySetDisplay(displays[key]));
                 Assert.Equal(values[key], ImageEngineConverter.ConvertLowGraySetToValue(key));
             }
         }

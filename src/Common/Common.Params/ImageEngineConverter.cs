@@ -62,11 +62,11 @@ namespace Common.Params
         {
             if (lowValue <= 0)
                 return 0;
-            else if (lowValue < 33.3)
+            else if (lowValue < 33.3f)
                 return 16.7f;
             else if (lowValue < 50)
                 return 33.3f;
-            else if (lowValue < 66.7)
+            else if (lowValue < 66.7f)
                 return 50;
             else if (lowValue < 83.3)
                 return 66.7f;
