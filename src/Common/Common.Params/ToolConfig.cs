@@ -26,7 +26,6 @@ namespace Common.Params
             StreamReader reader = null;
             XmlReader xmlReader = null;
 
-            string errorMsg = string.Empty;
             try
             {
                 serializer = new XmlSerializer(typeof(ToolConfig));
@@ -69,8 +68,6 @@ namespace Common.Params
             XmlSerializer serializer = null;
             StreamWriter writer = null;
 
-            string errorMsg = string.Empty;
-            bool bResult = true;
             try
             {
                 serializer = new XmlSerializer(typeof(ToolConfig));
@@ -88,16 +85,13 @@ namespace Common.Params
                     writer = new StreamWriter(saveFileName);
                 }
 
-                XmlWriter xmlWriter = XmlWriter.Create(writer);
                 serializer.Serialize(writer, config);
                 writer.Close();
-                bResult = true;
-                return bResult;
+                return true;
             }
             catch (Exception)
             {
-                bResult = false;
-                return bResult;
+                return false;
             }
             finally
             {
